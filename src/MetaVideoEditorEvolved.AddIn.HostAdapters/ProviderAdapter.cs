@@ -13,7 +13,7 @@ namespace MetaVideoEditorEvolved.AddIn.HostAdapters
     public class ProviderAdapter : ProviderView
     {
         /// <summary>
-        /// Initialise un nouvel instance de la classe.
+        /// Initialise une nouvelle instance de la classe.
         /// </summary>
         /// <param name="providerContract">Le fournisseur.</param>
         public ProviderAdapter(IProviderContract providerContract)
@@ -23,7 +23,7 @@ namespace MetaVideoEditorEvolved.AddIn.HostAdapters
         }
 
         /// <summary>
-        /// Recherche les possibilités correspondants à la requête données.
+        /// Recherche les possibilités correspondant à la requête donnée.
         /// </summary>
         /// <param name="request">La requête de recherche.</param>
         /// <returns>Les possibilités.</returns>

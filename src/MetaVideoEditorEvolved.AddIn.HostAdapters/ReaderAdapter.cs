@@ -12,7 +12,7 @@ namespace MetaVideoEditorEvolved.AddIn.HostAdapters
     public class ReaderAdapter : ReaderView
     {
         /// <summary>
-        /// Initialise un nouvel instance de la classe.
+        /// Initialise une nouvelle instance de la classe.
         /// </summary>
         /// <param name="readerContract">Le lecteur.</param>
         public ReaderAdapter(IReaderContract readerContract)

@@ -12,7 +12,7 @@ namespace MetaVideoEditorEvolved.AddIn.HostAdapters
     public class SaverAdapter : SaverView
     {
         /// <summary>
-        /// Initialise un nouvel instance de la classe.
+        /// Initialise une nouvelle instance de la classe.
         /// </summary>
         /// <param name="saverContract">Le sauveur.</param>
         public SaverAdapter(ISaverContract saverContract)
